@@ -128,10 +128,10 @@ namespace DT_9880
 						panel1.Visible = false;
 
 					string fpath = openFileDialog1.FileName;
-					// Keeps the folder without the trailing backslash, e.g. "C:\\cam\\a.bin" gives
-					// "C:\\cam". With multiselect, FileName is the first selected file, and all
+					// Keeps the folder without the trailing separator, e.g. "C:\\cam\\a.bin" gives
+					// "C:\\cam" on Windows. With multiselect, FileName is the first selected file, and all
 					// files share its folder.
-					fpath = fpath.Substring(0, fpath.LastIndexOf("\\"));
+					fpath = fpath.Substring(0, fpath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 
 					Properties.Settings.Default.LastPath = fpath;
 					Properties.Settings.Default.Save();
@@ -154,7 +154,7 @@ namespace DT_9880
 						panel1.Visible = false;
 
 					string fpath = openFileDialog1.FileName;
-					fpath = fpath.Substring(0, fpath.LastIndexOf("\\"));
+					fpath = fpath.Substring(0, fpath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 
 					Properties.Settings.Default.LastPath = fpath;
 					Properties.Settings.Default.Save();
@@ -177,7 +177,7 @@ namespace DT_9880
 						panel1.Visible = false;
 
 					string fpath = openFileDialog1.FileName;
-					fpath = fpath.Substring(0, fpath.LastIndexOf("\\"));
+					fpath = fpath.Substring(0, fpath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 
 					Properties.Settings.Default.LastPath = fpath;
 					Properties.Settings.Default.Save();
@@ -426,7 +426,7 @@ namespace DT_9880
 			{
 				// The help file is expected beside the program; any failure to open it is silently
 				// ignored.
-				string filepath = Application.StartupPath + "\\help.chm";
+				string filepath = Application.StartupPath + System.IO.Path.DirectorySeparatorChar + "help.chm";
 				System.Diagnostics.Process.Start(filepath);
 			}
 			catch
