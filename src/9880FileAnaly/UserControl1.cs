@@ -42,12 +42,12 @@ namespace _9880FileAnaly
 		public UserControl1()
 		{
 			InitializeComponent();
-			listView1.Columns.Add("No.");
+			listView1.Columns.Add("No.", 45);
 			listView1.Columns.Add("Date", 80);
-			listView1.Columns.Add("Time");
+			listView1.Columns.Add("Time", 70);
 			foreach (string channel in Channels)
 				listView1.Columns.Add(channel);
-			listView1.Columns.Add("Temp (°C)");
+			listView1.Columns.Add("Temp (°C)", 70);
 			listView1.Columns.Add("RH (%)");
 		}
 
@@ -180,28 +180,34 @@ namespace _9880FileAnaly
 
 		internal PrintDocument ListDocument()
 		{
-			PrintDocument document = NewDocument(printList_PrintPage);
-			document.DefaultPageSettings.Landscape = true;
-			return document;
+			return NewDocument(printList_PrintPage);
 		}
 
 		/// <summary>Prints the header and as many rows as the page holds, and asks for another page while rows are left.</summary>
 		private void printList_PrintPage(object sender, PrintPageEventArgs e)
 		{
 			List<string[]> rows = ListRows();
-			Rectangle area = e.MarginBounds;
-			float lineHeight = Font.GetHeight(e.Graphics) + 2;
-			float columnWidth = area.Width / (float)rows[0].Length;
-			float y = area.Top;
-			void DrawRow(string[] cells)
+			Rectangle area = MarginsInPoints(e);
+			// The columns share the page's width as they share the list's, in a font small enough for them.
+			float scale = area.Width / (float)listView1.Columns.Cast<ColumnHeader>().Sum(column => column.Width);
+			using (Font font = new Font(Font.FontFamily, 6f))
 			{
-				for (int c = 0; c < cells.Length; c++)
-					e.Graphics.DrawString(cells[c], Font, Brushes.Black, area.Left + c * columnWidth, y);
-				y += lineHeight;
+				float lineHeight = font.GetHeight(e.Graphics) + 2;
+				float y = area.Top;
+				void DrawRow(string[] cells)
+				{
+					float x = area.Left;
+					for (int c = 0; c < cells.Length; c++)
+					{
+						e.Graphics.DrawString(cells[c], font, Brushes.Black, x, y);
+						x += listView1.Columns[c].Width * scale;
+					}
+					y += lineHeight;
+				}
+				DrawRow(rows[0]);
+				while (printRow < rows.Count && y + lineHeight <= area.Bottom)
+					DrawRow(rows[printRow++]);
 			}
-			DrawRow(rows[0]);
-			while (printRow < rows.Count && y + lineHeight <= area.Bottom)
-				DrawRow(rows[printRow++]);
 			e.HasMorePages = printRow < rows.Count;
 		}
 
@@ -212,6 +218,17 @@ namespace _9880FileAnaly
 			document.BeginPrint += delegate { printRow = 1; };
 			document.PrintPage += printPage;
 			return document;
+		}
+
+		/// <summary>
+		/// Sets the page to be drawn in points and gives its margins in points. Mono's printer
+		/// draws text in points whatever the unit, and lines in the unit set.
+		/// </summary>
+		private static Rectangle MarginsInPoints(PrintPageEventArgs e)
+		{
+			e.Graphics.PageUnit = GraphicsUnit.Point;
+			Rectangle margins = e.MarginBounds;
+			return Rectangle.Round(new RectangleF(margins.X * 0.72f, margins.Y * 0.72f, margins.Width * 0.72f, margins.Height * 0.72f));
 		}
 
 		private void Print(PrintDocument document)
@@ -312,7 +329,7 @@ namespace _9880FileAnaly
 
 		public void PrintGraphImage()
 		{
-			Print(NewDocument(delegate(object sender, PrintPageEventArgs e) { DrawGraph(e.Graphics, e.MarginBounds); }));
+			Print(NewDocument(delegate(object sender, PrintPageEventArgs e) { DrawGraph(e.Graphics, MarginsInPoints(e)); }));
 		}
 
 		public void showGraphSetting()
