@@ -274,7 +274,7 @@ namespace DT_9880
 		/// </summary>
 		private void closeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Application.Exit();
+			this.Close();
 		}
 
 		private void Form3_FormClosing(object sender, FormClosingEventArgs e)
@@ -297,8 +297,8 @@ namespace DT_9880
 			}
 			else
 			{
-				// Cancel keeps the window open. Application.Exit from the close menu also raises
-				// this event, so it asks too.
+				// Cancel keeps the window open. File > Exit closes the window too, so it asks as
+				// well.
 				e.Cancel = true;
 			}
 		}
@@ -427,7 +427,11 @@ namespace DT_9880
 				// The help file is expected beside the program; any failure to open it is silently
 				// ignored.
 				string filepath = Application.StartupPath + System.IO.Path.DirectorySeparatorChar + "help.chm";
-				System.Diagnostics.Process.Start(filepath);
+				// Under Mono on Unix, Process.Start hands a document to no viewer: xdg-open does.
+				if (Environment.OSVersion.Platform == PlatformID.Unix)
+					System.Diagnostics.Process.Start("xdg-open", "\"" + filepath + "\"");
+				else
+					System.Diagnostics.Process.Start(filepath);
 			}
 			catch
 			{

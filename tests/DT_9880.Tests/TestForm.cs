@@ -22,9 +22,14 @@ namespace DT_9880.Tests
 			Pump(50);
 		}
 
-		// The exit question is modal: a test would wait on it.
+		/// <summary>Set by a test that answers the exit question itself.</summary>
+		public bool Asks;
+
+		// The exit question is modal: a test would wait on it, unless it answers it.
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
+			if (Asks)
+				base.OnFormClosing(e);
 		}
 
 		public DragDropEffects Entering(params string[] names)
