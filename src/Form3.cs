@@ -531,7 +531,15 @@ namespace DT_9880
 					this.FormClosing -= Form3_FormClosing;
 
 					userControl11.PlayStop();
+					// The removed controls and the file dialog are released here, so their handles
+					// and any photo or clip shown do not pile up with each switch.
+					menuStrip1.Dispose();
+					panel1.Dispose();
+					userControl11.Dispose();
+					openFileDialog1.Dispose();
 					InitializeComponent();
+					// Load does not fire again, so the new viewer control is given the title here.
+					Form3_Load(this, EventArgs.Empty);
 				}
 				catch (Exception exp)
 				{

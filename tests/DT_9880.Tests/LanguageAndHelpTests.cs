@@ -1,3 +1,4 @@
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Text;
@@ -34,11 +35,16 @@ namespace DT_9880.Tests
 		{
 			From("en", form =>
 			{
+				MenuStrip menus = form.MainMenuStrip;
+				Control viewer = form.Viewer;
 				form.MenuItem("germanToolStripMenuItem").PerformClick();
 				Assert.Equal("de", Settings.Default.SystemLanguage);
 				Assert.Equal("Datei", form.MenuItem("fileToolStripMenuItem").Text);
 				Assert.Equal("Möchten Sie das Programm beenden?", form.Controls.Find("exitmess", true)[0].Text);
 				Assert.Equal("File Analyzer", form.Text);
+				Assert.True(menus.IsDisposed && viewer.IsDisposed);
+				using (PrintDocument document = form.Viewer.ListDocument())
+					Assert.Equal(form.Text, document.DocumentName);
 			});
 		}
 
