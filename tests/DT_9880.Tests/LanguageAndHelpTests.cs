@@ -66,17 +66,24 @@ namespace DT_9880.Tests
 			// Were Exit to hang, waiting on a finalizer, the run would outlast CI: end it failed instead.
 			ManualResetEvent done = new ManualResetEvent(false);
 			new Thread(() => { if (!done.WaitOne(30000)) System.Environment.FailFast("File > Exit hangs"); }) { IsBackground = true }.Start();
-			From("en", form =>
+			try
 			{
-				form.MenuItem("germanToolStripMenuItem").PerformClick();
-				form.Asks = true;
-				ToolStripItem exit = form.MenuItem("closeToolStripMenuItem");
-				Assert.Equal(1, TestForm.Answering(box => box.DialogResult = DialogResult.Cancel, exit.PerformClick));
-				Assert.False(form.IsDisposed);
-				Assert.Equal(1, TestForm.Answering(box => box.DialogResult = DialogResult.OK, exit.PerformClick));
-				Assert.True(form.IsDisposed);
-			});
-			done.Set();
+				From("en", form =>
+				{
+					form.MenuItem("germanToolStripMenuItem").PerformClick();
+					form.Asks = true;
+					ToolStripItem exit = form.MenuItem("closeToolStripMenuItem");
+					Assert.Equal(1, TestForm.Answering(box => box.DialogResult = DialogResult.Cancel, exit.PerformClick));
+					Assert.False(form.IsDisposed);
+					Assert.Equal(1, TestForm.Answering(box => box.DialogResult = DialogResult.OK, exit.PerformClick));
+					Assert.True(form.IsDisposed);
+				});
+			}
+			finally
+			{
+				// A failed assertion ends the test, not the whole run.
+				done.Set();
+			}
 		}
 
 		[Fact]
