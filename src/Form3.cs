@@ -84,8 +84,6 @@ namespace DT_9880
 
 		public Form3()
 		{
-			String language = Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName;
-
 			// An empty setting means no language was chosen yet, so the system UI culture stays.
 			// It must be set before InitializeComponent, which loads the resources for that
 			// culture.
@@ -369,21 +367,21 @@ namespace DT_9880
 				// at a time, matching the open dialogs, where only data files allow multiselect.
 				if (fileNames.Length > 1)
 				{
-					Boolean istrue = false;
+					Boolean allBin = false;
 					for (int i = 0; i < fileNames.Length; i++)
 					{
 						string fileName2 = fileNames[i].Substring(fileNames[i].LastIndexOf("\\") + 1);
 						fileName2 = fileName2.ToLower();
 						if (fileName2.Contains(".bin"))
 						{
-							istrue = true;
+							allBin = true;
 						}
 						else
 						{
-							istrue = false; break;
+							allBin = false; break;
 						}
 					}
-					if (istrue == true)
+					if (allBin)
 					{
 						e.Effect = DragDropEffects.Link;
 					}
