@@ -98,7 +98,7 @@ namespace DT_9880
 		/// <summary>
 		/// 启动浏览文件进行数据资料的加载
 		/// </summary>
-		private void dateFlieToolStripMenuItem_Click(object sender, EventArgs e)
+		private void openFileMenuItem_Click(object sender, EventArgs e)
 		{
 			ToolStripMenuItem openFileMenuitem = (ToolStripMenuItem)sender;
 			// The menu item name decides which file type the dialog offers, so the three open
@@ -186,7 +186,7 @@ namespace DT_9880
 		/// <summary>
 		/// 文件操作
 		/// </summary>
-		private void setupToolStripMenuItem_Click(object sender, EventArgs e)
+		private void operationMenuItem_Click(object sender, EventArgs e)
 		{
 			// Every list, graph, image and video action is routed here by the sender's Name; a
 			// name not listed does nothing.
@@ -246,7 +246,7 @@ namespace DT_9880
 			}
 		}
 
-		private void pulseButton1_Click(object sender, EventArgs e)
+		private void pulseButton_Click(object sender, EventArgs e)
 		{
 			// Any button other than the bin and jpg buttons opens a video, so a new button here
 			// needs its own branch.
@@ -256,15 +256,15 @@ namespace DT_9880
 			{
 				// The menu items are passed as sender because the shared open handler branches on
 				// the sender's Name.
-				dateFlieToolStripMenuItem_Click(dateFlieToolStripMenuItem, null);
+				openFileMenuItem_Click(dateFlieToolStripMenuItem, null);
 			}
 			else if (opt == "jpgpulseButton")
 			{
-				dateFlieToolStripMenuItem_Click(imageFileToolStripMenuItem, null);
+				openFileMenuItem_Click(imageFileToolStripMenuItem, null);
 			}
 			else
 			{
-				dateFlieToolStripMenuItem_Click(voideFileToolStripMenuItem, null);
+				openFileMenuItem_Click(voideFileToolStripMenuItem, null);
 			}
 		}
 		/// <summary>
@@ -437,7 +437,7 @@ namespace DT_9880
 			}
 		}
 
-		private void englishToolStripMenuItem_Click(object sender, EventArgs e)
+		private void languageMenuItem_Click(object sender, EventArgs e)
 		{
 			// When data is loaded, the exit question is reused as confirmation because rebuilding
 			// the form discards what the viewer shows; Cancel leaves everything untouched.
@@ -673,7 +673,7 @@ namespace DT_9880
 			this.dateFlieToolStripMenuItem.BackgroundImage = null;
 			this.dateFlieToolStripMenuItem.Name = "dateFlieToolStripMenuItem";
 			this.dateFlieToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.dateFlieToolStripMenuItem.Click += new System.EventHandler(this.dateFlieToolStripMenuItem_Click);
+			this.dateFlieToolStripMenuItem.Click += new System.EventHandler(this.openFileMenuItem_Click);
 			// 
 			// imageFileToolStripMenuItem
 			// 
@@ -683,7 +683,7 @@ namespace DT_9880
 			this.imageFileToolStripMenuItem.BackgroundImage = null;
 			this.imageFileToolStripMenuItem.Name = "imageFileToolStripMenuItem";
 			this.imageFileToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.imageFileToolStripMenuItem.Click += new System.EventHandler(this.dateFlieToolStripMenuItem_Click);
+			this.imageFileToolStripMenuItem.Click += new System.EventHandler(this.openFileMenuItem_Click);
 			// 
 			// voideFileToolStripMenuItem
 			// 
@@ -693,7 +693,7 @@ namespace DT_9880
 			this.voideFileToolStripMenuItem.BackgroundImage = null;
 			this.voideFileToolStripMenuItem.Name = "voideFileToolStripMenuItem";
 			this.voideFileToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.voideFileToolStripMenuItem.Click += new System.EventHandler(this.dateFlieToolStripMenuItem_Click);
+			this.voideFileToolStripMenuItem.Click += new System.EventHandler(this.openFileMenuItem_Click);
 			// 
 			// closeToolStripMenuItem
 			// 
@@ -726,7 +726,7 @@ namespace DT_9880
 			this.clearAllToolStripMenuItem.BackgroundImage = null;
 			this.clearAllToolStripMenuItem.Name = "clearAllToolStripMenuItem";
 			this.clearAllToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.clearAllToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.clearAllToolStripMenuItem.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// saveAsToolStripMenuItem2
 			// 
@@ -736,7 +736,7 @@ namespace DT_9880
 			this.saveAsToolStripMenuItem2.BackgroundImage = null;
 			this.saveAsToolStripMenuItem2.Name = "saveAsToolStripMenuItem2";
 			this.saveAsToolStripMenuItem2.ShortcutKeyDisplayString = null;
-			this.saveAsToolStripMenuItem2.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.saveAsToolStripMenuItem2.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// printToolStripMenuItem2
 			// 
@@ -746,7 +746,7 @@ namespace DT_9880
 			this.printToolStripMenuItem2.BackgroundImage = null;
 			this.printToolStripMenuItem2.Name = "printToolStripMenuItem2";
 			this.printToolStripMenuItem2.ShortcutKeyDisplayString = null;
-			this.printToolStripMenuItem2.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.printToolStripMenuItem2.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// graphToolStripMenuItem
 			// 
@@ -769,7 +769,7 @@ namespace DT_9880
 			this.saveAsToolStripMenuItem.BackgroundImage = null;
 			this.saveAsToolStripMenuItem.Name = "saveAsToolStripMenuItem";
 			this.saveAsToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// printToolStripMenuItem1
 			// 
@@ -779,7 +779,7 @@ namespace DT_9880
 			this.printToolStripMenuItem1.BackgroundImage = null;
 			this.printToolStripMenuItem1.Name = "printToolStripMenuItem1";
 			this.printToolStripMenuItem1.ShortcutKeyDisplayString = null;
-			this.printToolStripMenuItem1.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.printToolStripMenuItem1.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// setupToolStripMenuItem
 			// 
@@ -789,7 +789,7 @@ namespace DT_9880
 			this.setupToolStripMenuItem.BackgroundImage = null;
 			this.setupToolStripMenuItem.Name = "setupToolStripMenuItem";
 			this.setupToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.setupToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.setupToolStripMenuItem.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// imageToolStripMenuItem
 			// 
@@ -814,7 +814,7 @@ namespace DT_9880
 			this.zoomInToolStripMenuItem.BackgroundImage = null;
 			this.zoomInToolStripMenuItem.Name = "zoomInToolStripMenuItem";
 			this.zoomInToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.zoomInToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.zoomInToolStripMenuItem.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// zoomOutToolStripMenuItem
 			// 
@@ -824,7 +824,7 @@ namespace DT_9880
 			this.zoomOutToolStripMenuItem.BackgroundImage = null;
 			this.zoomOutToolStripMenuItem.Name = "zoomOutToolStripMenuItem";
 			this.zoomOutToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.zoomOutToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.zoomOutToolStripMenuItem.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// leftRotateToolStripMenuItem
 			// 
@@ -834,7 +834,7 @@ namespace DT_9880
 			this.leftRotateToolStripMenuItem.BackgroundImage = null;
 			this.leftRotateToolStripMenuItem.Name = "leftRotateToolStripMenuItem";
 			this.leftRotateToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.leftRotateToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.leftRotateToolStripMenuItem.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// rightRotateToolStripMenuItem
 			// 
@@ -844,7 +844,7 @@ namespace DT_9880
 			this.rightRotateToolStripMenuItem.BackgroundImage = null;
 			this.rightRotateToolStripMenuItem.Name = "rightRotateToolStripMenuItem";
 			this.rightRotateToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.rightRotateToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.rightRotateToolStripMenuItem.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// saveAsToolStripMenuItem1
 			// 
@@ -854,7 +854,7 @@ namespace DT_9880
 			this.saveAsToolStripMenuItem1.BackgroundImage = null;
 			this.saveAsToolStripMenuItem1.Name = "saveAsToolStripMenuItem1";
 			this.saveAsToolStripMenuItem1.ShortcutKeyDisplayString = null;
-			this.saveAsToolStripMenuItem1.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.saveAsToolStripMenuItem1.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// videoToolStripMenuItem
 			// 
@@ -877,7 +877,7 @@ namespace DT_9880
 			this.playStopToolStripMenuItem.BackgroundImage = null;
 			this.playStopToolStripMenuItem.Name = "playStopToolStripMenuItem";
 			this.playStopToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.playStopToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.playStopToolStripMenuItem.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// stopToolStripMenuItem
 			// 
@@ -887,7 +887,7 @@ namespace DT_9880
 			this.stopToolStripMenuItem.BackgroundImage = null;
 			this.stopToolStripMenuItem.Name = "stopToolStripMenuItem";
 			this.stopToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.stopToolStripMenuItem.Click += new System.EventHandler(this.setupToolStripMenuItem_Click);
+			this.stopToolStripMenuItem.Click += new System.EventHandler(this.operationMenuItem_Click);
 			// 
 			// setTimeToolStripMenuItem
 			// 
@@ -930,7 +930,7 @@ namespace DT_9880
 			this.englishToolStripMenuItem.BackgroundImage = null;
 			this.englishToolStripMenuItem.Name = "englishToolStripMenuItem";
 			this.englishToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.englishToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.englishToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// germanToolStripMenuItem
 			// 
@@ -940,7 +940,7 @@ namespace DT_9880
 			this.germanToolStripMenuItem.BackgroundImage = null;
 			this.germanToolStripMenuItem.Name = "germanToolStripMenuItem";
 			this.germanToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.germanToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.germanToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// frenchToolStripMenuItem
 			// 
@@ -950,7 +950,7 @@ namespace DT_9880
 			this.frenchToolStripMenuItem.BackgroundImage = null;
 			this.frenchToolStripMenuItem.Name = "frenchToolStripMenuItem";
 			this.frenchToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.frenchToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.frenchToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// italianToolStripMenuItem1
 			// 
@@ -960,7 +960,7 @@ namespace DT_9880
 			this.italianToolStripMenuItem1.BackgroundImage = null;
 			this.italianToolStripMenuItem1.Name = "italianToolStripMenuItem1";
 			this.italianToolStripMenuItem1.ShortcutKeyDisplayString = null;
-			this.italianToolStripMenuItem1.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.italianToolStripMenuItem1.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// dutchToolStripMenuItem
 			// 
@@ -970,7 +970,7 @@ namespace DT_9880
 			this.dutchToolStripMenuItem.BackgroundImage = null;
 			this.dutchToolStripMenuItem.Name = "dutchToolStripMenuItem";
 			this.dutchToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.dutchToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.dutchToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// swedishToolStripMenuItem
 			// 
@@ -980,7 +980,7 @@ namespace DT_9880
 			this.swedishToolStripMenuItem.BackgroundImage = null;
 			this.swedishToolStripMenuItem.Name = "swedishToolStripMenuItem";
 			this.swedishToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.swedishToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.swedishToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// portugueseToolStripMenuItem
 			// 
@@ -990,7 +990,7 @@ namespace DT_9880
 			this.portugueseToolStripMenuItem.BackgroundImage = null;
 			this.portugueseToolStripMenuItem.Name = "portugueseToolStripMenuItem";
 			this.portugueseToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.portugueseToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.portugueseToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// polishToolStripMenuItem
 			// 
@@ -1000,7 +1000,7 @@ namespace DT_9880
 			this.polishToolStripMenuItem.BackgroundImage = null;
 			this.polishToolStripMenuItem.Name = "polishToolStripMenuItem";
 			this.polishToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.polishToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.polishToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// turkishToolStripMenuItem
 			// 
@@ -1010,7 +1010,7 @@ namespace DT_9880
 			this.turkishToolStripMenuItem.BackgroundImage = null;
 			this.turkishToolStripMenuItem.Name = "turkishToolStripMenuItem";
 			this.turkishToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.turkishToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.turkishToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// denmarkToolStripMenuItem
 			// 
@@ -1020,7 +1020,7 @@ namespace DT_9880
 			this.denmarkToolStripMenuItem.BackgroundImage = null;
 			this.denmarkToolStripMenuItem.Name = "denmarkToolStripMenuItem";
 			this.denmarkToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.denmarkToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.denmarkToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// finnishToolStripMenuItem
 			// 
@@ -1030,7 +1030,7 @@ namespace DT_9880
 			this.finnishToolStripMenuItem.BackgroundImage = null;
 			this.finnishToolStripMenuItem.Name = "finnishToolStripMenuItem";
 			this.finnishToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.finnishToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.finnishToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// norwegianToolStripMenuItem
 			// 
@@ -1040,7 +1040,7 @@ namespace DT_9880
 			this.norwegianToolStripMenuItem.BackgroundImage = null;
 			this.norwegianToolStripMenuItem.Name = "norwegianToolStripMenuItem";
 			this.norwegianToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.norwegianToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.norwegianToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// swedishToolStripMenuItem1
 			// 
@@ -1050,7 +1050,7 @@ namespace DT_9880
 			this.swedishToolStripMenuItem1.BackgroundImage = null;
 			this.swedishToolStripMenuItem1.Name = "swedishToolStripMenuItem1";
 			this.swedishToolStripMenuItem1.ShortcutKeyDisplayString = null;
-			this.swedishToolStripMenuItem1.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.swedishToolStripMenuItem1.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// russianToolStripMenuItem
 			// 
@@ -1060,7 +1060,7 @@ namespace DT_9880
 			this.russianToolStripMenuItem.BackgroundImage = null;
 			this.russianToolStripMenuItem.Name = "russianToolStripMenuItem";
 			this.russianToolStripMenuItem.ShortcutKeyDisplayString = null;
-			this.russianToolStripMenuItem.Click += new System.EventHandler(this.englishToolStripMenuItem_Click);
+			this.russianToolStripMenuItem.Click += new System.EventHandler(this.languageMenuItem_Click);
 			// 
 			// aToolStripMenuItem
 			// 
@@ -1143,7 +1143,7 @@ namespace DT_9880
 			this.movepulseButton.PulseSpeed = 0.3F;
 			this.movepulseButton.ShapeType = PulseButton.PulseButton.Shape.Circle;
 			this.movepulseButton.UseVisualStyleBackColor = true;
-			this.movepulseButton.Click += new System.EventHandler(this.pulseButton1_Click);
+			this.movepulseButton.Click += new System.EventHandler(this.pulseButton_Click);
 			// 
 			// jpgpulseButton
 			// 
@@ -1159,7 +1159,7 @@ namespace DT_9880
 			this.jpgpulseButton.PulseSpeed = 0.3F;
 			this.jpgpulseButton.ShapeType = PulseButton.PulseButton.Shape.Circle;
 			this.jpgpulseButton.UseVisualStyleBackColor = true;
-			this.jpgpulseButton.Click += new System.EventHandler(this.pulseButton1_Click);
+			this.jpgpulseButton.Click += new System.EventHandler(this.pulseButton_Click);
 			// 
 			// binpulseButton
 			// 
@@ -1175,7 +1175,7 @@ namespace DT_9880
 			this.binpulseButton.PulseSpeed = 0.3F;
 			this.binpulseButton.ShapeType = PulseButton.PulseButton.Shape.Circle;
 			this.binpulseButton.UseVisualStyleBackColor = true;
-			this.binpulseButton.Click += new System.EventHandler(this.pulseButton1_Click);
+			this.binpulseButton.Click += new System.EventHandler(this.pulseButton_Click);
 			// 
 			// userControl11
 			// 
