@@ -194,7 +194,7 @@ namespace DT_9880
 
 			if (optFlag == "saveAsToolStripMenuItem2")
 			{
-				userControl11.SaveListViwData();
+				userControl11.SaveListViewData();
 			}
 			else if (optFlag == "printToolStripMenuItem2")
 			{

@@ -161,7 +161,7 @@ namespace _9880FileAnaly
 			graphBox.Invalidate();
 		}
 
-		public void SaveListViwData()
+		public void SaveListViewData()
 		{
 			string fileName = AskSaveName("(CSV File)|*.csv");
 			if (fileName != null)
