@@ -27,7 +27,7 @@ namespace _9880FileAnaly
 		private class Record
 		{
 			public DateTime Time;
-			public uint[] Counts = new uint[6];
+			public uint[] Counts = new uint[Channels.Length];
 			public double Temperature;
 			public double Humidity;
 		}
